@@ -11,7 +11,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Classes;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
