@@ -391,7 +391,7 @@ object sContextValue)
                 // from this class.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch(Exception ex)
+            catch(Exception)
             {
 
             }

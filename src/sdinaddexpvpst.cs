@@ -28,8 +28,7 @@ namespace sdinaddexp_
 
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ep)
@@ -54,8 +53,7 @@ namespace sdinaddexp_
             {
                 // An empty string is returned for every data item. Whatever default the framework
                 // applies to an empty value stays in force.
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ep)
@@ -728,8 +726,7 @@ namespace sdinaddexp_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ep)
             {
@@ -743,8 +740,7 @@ namespace sdinaddexp_
 
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ep)
@@ -758,8 +754,7 @@ namespace sdinaddexp_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
                 
             }
             catch (Exception ep)
@@ -774,8 +769,7 @@ namespace sdinaddexp_
 
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ep)
@@ -789,8 +783,7 @@ namespace sdinaddexp_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ep)
             {
@@ -804,8 +797,7 @@ namespace sdinaddexp_
 
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ep)
@@ -825,8 +817,7 @@ namespace sdinaddexp_
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ep)
             {
@@ -842,8 +833,7 @@ namespace sdinaddexp_
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ep)
@@ -859,8 +849,7 @@ namespace sdinaddexp_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ep)
             {
@@ -876,8 +865,7 @@ namespace sdinaddexp_
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ep)
@@ -894,8 +882,7 @@ namespace sdinaddexp_
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ep)
             {
@@ -911,8 +898,7 @@ namespace sdinaddexp_
             
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
 
             }
             catch (Exception ep)
